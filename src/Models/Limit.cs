@@ -1,0 +1,8 @@
+namespace Models
+{
+    public class Limit
+    {
+        public int LimitId { get; set; }
+        public string LimitName { get; set; }
+    }
+}
