@@ -17,7 +17,7 @@ namespace Hospital.Tests
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 12);
             foreach (string name in new[] { "Cid", "Bob", "Ann" })
-                DoctorManager.AddDoctor(new Doctor { Name = name, OfficId = 7, Title = "医师", Intro = tag });
+                DoctorManager.AddDoctor(new Doctor { Name = name, OfficId = 0, Title = "医师", Intro = tag });
             return "Intro='" + tag + "'";
         }
 

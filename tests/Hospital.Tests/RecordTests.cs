@@ -56,7 +56,7 @@ namespace Hospital.Tests
             H_OfficManager.GetH_OfficById, H_OfficManager.GetAllH_Offics, H_OfficManager.GetAllH_OfficsDS, H_OfficManager.ProcSelH_Offics, "ProcSelH_Offics", H_OfficManager.DeleteH_Offic, H_OfficManager.DeleteH_OfficById);
 
         [Fact]
-        public void DoctorRecords() => Crud(t => new Doctor { Name = "医生" + t, OfficId = t[0], Title = t, Intro = t }, DoctorManager.AddDoctor, DoctorManager.InsertDoctor, DoctorManager.ModifyDoctor,
+        public void DoctorRecords() => Crud(t => new Doctor { Name = "医生" + t, OfficId = -t[0], Title = t, Intro = t }, DoctorManager.AddDoctor, DoctorManager.InsertDoctor, DoctorManager.ModifyDoctor,
             DoctorManager.GetDoctorById, DoctorManager.GetAllDoctors, DoctorManager.GetAllDoctorsDS, DoctorManager.ProcSelDoctors, "ProcSelDoctors", DoctorManager.DeleteDoctor, DoctorManager.DeleteDoctorById);
 
         // 空列存取为 null
