@@ -99,7 +99,7 @@ namespace Hospital.Tests
         [Fact]
         public void UserAreas()
         {
-            int id = HospitalUserManager.AddHospitalUser(new HospitalUser { Name = Tag, Pwd = "pw", AreaSel = "1,3" });
+            int id = HospitalUserManager.AddHospitalUser(new HospitalUser { Name = Tag + "areas", Pwd = "pw", AreaSel = "1,3" });
             Assert.Equal("1,3", ComClassManager.GetUserAreaselByUserId(id));
             HospitalUserManager.DeleteHospitalUserById(id);
             Assert.Equal("", ComClassManager.GetUserAreaselByUserId(id));
