@@ -41,8 +41,7 @@ namespace BLL
         {
             try
             {
-                DataTable dtPageingDataReslut = DAL.ComClassService.GetPageingData(currentPageNum, pageSize, sqlWhere, keyFiled, selFiled, tableName, showField);
-                return dtPageingDataReslut;
+                return DAL.ComClassService.GetPageingData(currentPageNum, pageSize, sqlWhere, keyFiled, selFiled, tableName, showField);
             }
             catch
             {
@@ -69,8 +68,7 @@ namespace BLL
         {
             try
             {
-                DataTable dtPageingDataReslut = DAL.ComClassService.GetPageingShowData(currentPageNum, pageSize, sqlWhere, keyFiled, selFiled, showFiled, tableName, sortFiled, sortType);
-                return dtPageingDataReslut;
+                return DAL.ComClassService.GetPageingShowData(currentPageNum, pageSize, sqlWhere, keyFiled, selFiled, showFiled, tableName, sortFiled, sortType);
             }
             catch
             {
